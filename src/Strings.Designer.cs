@@ -1,8 +1,4 @@
 namespace LOCCounter.Resources {
-    using System.Globalization;
-    using System.Reflection;
-    using System.Resources;
-
     /// <summary>
     ///   Strongly-typed and parameterized string resources.
     /// </summary>
