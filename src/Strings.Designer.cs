@@ -19,8 +19,7 @@ namespace LOCCounter.Resources {
         internal static System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("LOCCounter.Resources.Strings", typeof(Strings).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("LOCCounter.Resources.Strings", typeof(Strings).Assembly);
                 }
                 return resourceMan;
             }
